@@ -1,0 +1,12 @@
+namespace QuaroNor.Api.Interfaces
+{
+    public interface IIsOurDeviceHecker
+    {
+        /// <summary>
+        /// Ids for the machine and agent running this process.
+        /// </summary>
+        string GetDeviceIdOnWhichWeRun();
+        string GetAgentIdOnWhichWeRun();
+    }
+
+}
