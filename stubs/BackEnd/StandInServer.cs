@@ -1,0 +1,41 @@
+// Stand-in back end: starts the in-memory services on 127.0.0.1 (see Program.cs).
+using System.Linq;
+using Grpc.Core;
+using Melrovex;
+
+namespace BackEnd.StandIn
+{
+    /// <summary>
+    /// A Grpc.Core server on 127.0.0.1 with the stand-in services. Port 0 takes a free port.
+    /// </summary>
+    public class StandInServer
+    {
+        private readonly Server _server;
+
+        private StandInServer(Server server)
+        {
+            _server = server;
+        }
+
+        public int Port => _server.Ports.First().BoundPort;
+
+        public static StandInServer Start(int port, string filesDir)
+        {
+            var server = new Server
+            {
+                Services =
+                {
+                    AgentFilesService.BindService(new AgentFilesStandIn(filesDir)),
+                },
+                Ports = { new ServerPort("127.0.0.1", port, ServerCredentials.Insecure) },
+            };
+            server.Start();
+            return new StandInServer(server);
+        }
+
+        public void Stop()
+        {
+            _server.KillAsync().Wait();
+        }
+    }
+}
