@@ -26,6 +26,7 @@ namespace BackEnd.StandIn
 
             var server = StandInServer.Start(port, filesDir);
             Console.WriteLine("Listening on 127.0.0.1:" + server.Port + ", agent files from " + System.IO.Path.GetFullPath(filesDir));
+            Console.WriteLine("Customer " + server.Store.Customer.Id);
 
             var stop = new ManualResetEventSlim();
             Console.CancelKeyPress += (sender, e) => { e.Cancel = true; stop.Set(); };

@@ -12,25 +12,34 @@ namespace BackEnd.StandIn
     {
         private readonly Server _server;
 
-        private StandInServer(Server server)
+        private StandInServer(Server server, Store store)
         {
             _server = server;
+            Store = store;
         }
 
         public int Port => _server.Ports.First().BoundPort;
 
+        public Store Store { get; }
+
         public static StandInServer Start(int port, string filesDir)
         {
+            var store = new Store();
             var server = new Server
             {
                 Services =
                 {
                     AgentFilesService.BindService(new AgentFilesStandIn(filesDir)),
+                    AuthService.BindService(new AuthStandIn(store)),
+                    CustomerService.BindService(new CustomerStandIn(store)),
+                    DevicesService.BindService(new DevicesStandIn(store)),
+                    InstallerService.BindService(new InstallerStandIn(store)),
+                    RulesService.BindService(new RulesStandIn(store)),
                 },
                 Ports = { new ServerPort("127.0.0.1", port, ServerCredentials.Insecure) },
             };
             server.Start();
-            return new StandInServer(server);
+            return new StandInServer(server, store);
         }
 
         public void Stop()
