@@ -138,5 +138,130 @@ namespace BackEnd.Tests
             Assert.Equal((first.Id, RuleType.SelectConsoleGroupsOnDevice, "b"), (left.Id, left.RuleType, left.Data));
             Refused(ApiErrorType.InvalidId, () => rules.UpdateRule(new UpdateRuleRequest { Id = second.Id, Name = "x" }));
         }
+
+        [Fact]
+        public void J12_Filters()
+        {
+            var filters = new FilterService.FilterServiceClient(_channel);
+            var news = filters.CreateURLCategory(new CreateURLCategoryRequest { Name = "news" });
+            var sport = filters.CreateURLCategory(new CreateURLCategoryRequest { Name = "sport" });
+            Assert.Equal(new[] { "128", "129" }, new[] { news.Id, sport.Id });
+            Assert.All(filters.GetURLSystemCategories(new GetURLCategoriesRequest()).Items, c => Assert.True(int.Parse(c.Id) < ApiConsts.FirstCustomerURLCategoryNo));
+
+            var filter = filters.CreateContentFilter(new CreateContentFilterRequest { FilterType = ContentFilterType.UrlFilter, CategoriesId = { news.Id, sport.Id }, Data = "example.org" });
+            var left = filters.DeleteContentFilter(new DeleteContentFilterRequest { Id = filter.Id, CategoriesId = { news.Id } }).Filter;
+            Assert.Equal(new[] { sport.Id }, left.CategoriesId);
+            Assert.Equal(left, filters.GetContentFilters(new GetContentFiltersRequest()).Items.Single());
+
+            var apps = filters.CreateAppCategory(new CreateAppCategoryRequest { Name = "allowed", CategoryType = AppCategoryType.AppWhiteList });
+            var app = filters.CreateAppFilter(new CreateAppFilterRequest { FilterType = AppFilterType.PathFilter, CategoriesId = { apps.Id }, Data = "C:\\Apps\\calc.exe" });
+            Assert.Equal(apps.Id, app.CategoriesId.Single());
+            var desktop = filters.CreateDesktop(new CreateDesktopRequest { Name = "exam", AppWhiteListId = apps.Id });
+            var item = filters.CreateDesktopItem(new CreateDesktopItemRequest { DesktopId = desktop.Id, Name = "Calculator", FileName = "calc.exe" });
+            Assert.Equal(desktop.Id, item.DesktopId);
+
+            Refused(ApiErrorType.InvalidId, () => filters.CreateContentFilter(new CreateContentFilterRequest { CategoriesId = { "200" }, Data = "x" }));
+            Refused(ApiErrorType.ValidationError, () => filters.CreateContentFilter(new CreateContentFilterRequest { CategoriesId = { news.Id, news.Id, news.Id, news.Id }, Data = "x" }));
+        }
+
+        [Fact]
+        public void J13_RolesAndTheirUsers()
+        {
+            var roles = new RolesService.RolesServiceClient(_channel);
+            var descriptions = roles.GetPermissionDescriptions(new GetPermissionDescriptionsRequest()).Items;
+            Assert.Contains(descriptions, d => d.Id == ApiConsts.PermissionAPIAdmin && d.PermissionType == PermissionType.Api);
+            Assert.Contains(descriptions, d => d.Id == ApiConsts.PermissionScreenshot && d.PermissionType == PermissionType.Remote);
+
+            var teachers = roles.CreateRole(new CreateRoleRequest { Name = "teachers" });
+            var pupils = roles.CreateRole(new CreateRoleRequest { Name = "pupils", RoleType = RoleType.WindowsUsers });
+            roles.UpdatePermissionValue(new UpdatePermissionValueRequest { RoleId = teachers.Id, PermissionValue = new PermissionValue { Id = ApiConsts.PermissionAPIAdmin, Value = "true" } });
+            Assert.Equal("true", roles.GetRoles(new GetRolesRequest()).Items.First(r => r.Id == teachers.Id).Permissions.Single(p => p.Id == ApiConsts.PermissionAPIAdmin).Value);
+            var mine = roles.GetCurrentUserPermissions(new GetCurrentUserPermissionsRequest()).Permissions;
+            Assert.Equal("true", mine.Single(p => p.Id == ApiConsts.PermissionAPIAdmin).Value);
+            Assert.Equal("false", mine.Single(p => p.Id == ApiConsts.PermissionScreenshot).Value);
+
+            var ann = roles.CreateRoleUser(new CreateRoleUserRequest { RoleId = teachers.Id, Identy = "ann@school", Name = "Ann" });
+            var bob = roles.CreateRoleUser(new CreateRoleUserRequest { RoleId = teachers.Id, Identy = "bob@school", Name = "Bob" });
+            roles.UpdateRoleUser(new UpdateRoleUserRequest { Id = bob.Id, RoleId = pupils.Id, Identy = "bob@school", Name = "Bob" });
+            roles.DeleteRoleUser(new DeleteRoleUserRequest { Id = ann.Id });
+            var user = roles.GetRoleUsers(new GetRoleUsersRequest()).Items.Single();
+            Assert.Equal((bob.Id, pupils.Id), (user.Id, user.RoleId));
+
+            Refused(ApiErrorType.InvalidId, () => roles.UpdatePermissionValue(new UpdatePermissionValueRequest { RoleId = pupils.Id, PermissionValue = new PermissionValue { Id = ApiConsts.PermissionAPIAdmin } }));
+            Refused(ApiErrorType.InvalidId, () => roles.DeleteRoleUser(new DeleteRoleUserRequest { Id = ann.Id }));
+        }
+
+        [Fact]
+        public void J14_ChangedCollectionsComeWholeAndAreCached()
+        {
+            var updates = new UpdatesService.UpdatesServiceClient(_channel);
+            long before = updates.GetVersions(new GetVersionsRequest()).Items.Single(v => v.CollectionId == ApiConsts.CollectionIDDevicesGroup).Version;
+            var group = new DevicesService.DevicesServiceClient(_channel).CreateDevicesGroup(new CreateDevicesGroupRequest { Name = "lab" });
+            var versions = updates.GetVersions(new GetVersionsRequest()).Items;
+            Assert.Equal(before + 1, versions.Single(v => v.CollectionId == ApiConsts.CollectionIDDevicesGroup).Version);
+
+            var request = new MultipleCollectionsUpdateRequest { Versions = { versions.Where(v => v.CollectionId != ApiConsts.CollectionIDDevicesGroup) } };
+            request.Versions.Add(new CollectionVersion { CollectionId = ApiConsts.CollectionIDDevicesGroup, Version = before });
+            var update = updates.GetCollectionsUpdates(request).Items.Single();
+            Assert.Equal((ApiConsts.CollectionIDDevicesGroup, UpdateType.FullCollection, before + 1), (update.CollectionId, update.UpdateType, update.Version));
+
+            string dir = Directory.CreateTempSubdirectory("backend-cache").FullName;
+            var db = new Database(dir, _server.Store.Customer.Id);
+            db.Open();
+            db.SaveMemoryStream(update.CollectionId, update.Version, new MemoryStream(update.Payload.ToByteArray()));
+            var (version, stream) = db.LoadMemoryStream(ApiConsts.CollectionIDDevicesGroup);
+            Assert.Equal(before + 1, version);
+            Assert.Equal(group, DevicesGroupCollection.Parser.ParseFrom(stream).Items.Single());
+
+            request.Versions[request.Versions.Count - 1].Version = version;
+            Assert.Empty(updates.GetCollectionsUpdates(request).Items);
+            System.Data.SQLite.SQLiteConnection.ClearAllPools();
+            Directory.Delete(dir, true);
+        }
+
+        [Fact]
+        public async System.Threading.Tasks.Task J15_EventsReachTheirSubscribers()
+        {
+            var pushSub = new PushSubService.PushSubServiceClient(_channel);
+            using var timeout = new System.Threading.CancellationTokenSource(TimeSpan.FromSeconds(20));
+            AsyncServerStreamingCall<EventMessage> Open(string id, string topic)
+            {
+                var call = pushSub.InitEventsStream(new SubscribeRequest { SubscriberId = id, Topics = { topic } }, cancellationToken: timeout.Token);
+                for (int i = 0; ; i++)
+                {
+                    try
+                    {
+                        pushSub.Subscribe(new SubscribeRequest { SubscriberId = id, Topics = { topic } });
+                        return call;
+                    }
+                    catch (RpcException) when (i < 100)
+                    {
+                        System.Threading.Thread.Sleep(50);
+                    }
+                }
+            }
+            async System.Threading.Tasks.Task<EventMessage> Next(AsyncServerStreamingCall<EventMessage> call)
+            {
+                Assert.True(await call.ResponseStream.MoveNext(timeout.Token));
+                return call.ResponseStream.Current;
+            }
+            using var first = Open("s1", "a");
+            using var second = Open("s2", "b");
+
+            var published = pushSub.Publish(new PublishRequest { Topic = "a", Payload = Google.Protobuf.ByteString.CopyFromUtf8("one"), PublisherId = "p" });
+            var received = await Next(first);
+            Assert.Equal(("a", "one", published.PublishId, "p", _server.Store.Customer.Id), (received.Topic, received.Payload.ToStringUtf8(), received.PublishId, received.PublisherId, received.CustomerId));
+
+            pushSub.Subscribe(new SubscribeRequest { SubscriberId = "s2", Topics = { "b", "a" } });
+            pushSub.Publish(new PublishRequest { Topic = "a", Payload = Google.Protobuf.ByteString.CopyFromUtf8("two") });
+            Assert.Equal("two", (await Next(first)).Payload.ToStringUtf8());
+            Assert.Equal("two", (await Next(second)).Payload.ToStringUtf8());
+
+            pushSub.Distribute(new DistributeRequest { SubscribersId = { "s1" }, Topic = "direct", Payload = Google.Protobuf.ByteString.CopyFromUtf8("three") });
+            pushSub.Publish(new PublishRequest { Topic = "b", Payload = Google.Protobuf.ByteString.CopyFromUtf8("four") });
+            Assert.Equal("three", (await Next(first)).Payload.ToStringUtf8());
+            Assert.Equal("four", (await Next(second)).Payload.ToStringUtf8());
+            Refused(ApiErrorType.InvalidSubscriberId, () => pushSub.Distribute(new DistributeRequest { SubscribersId = { "nobody" }, Topic = "direct" }));
+        }
     }
 }

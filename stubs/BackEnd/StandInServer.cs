@@ -35,6 +35,10 @@ namespace BackEnd.StandIn
                     DevicesService.BindService(new DevicesStandIn(store)),
                     InstallerService.BindService(new InstallerStandIn(store)),
                     RulesService.BindService(new RulesStandIn(store)),
+                    FilterService.BindService(new FilterStandIn(store)),
+                    RolesService.BindService(new RolesStandIn(store)),
+                    UpdatesService.BindService(new UpdatesStandIn(store)),
+                    PushSubService.BindService(new PushSubStandIn(store)),
                 },
                 Ports = { new ServerPort("127.0.0.1", port, ServerCredentials.Insecure) },
             };

@@ -1,6 +1,7 @@
 // Stand-in back end: the in-memory data that its services share (see Program.cs).
 using System;
 using System.Collections.Generic;
+using Google.Protobuf;
 using Grpc.Core;
 using Melrovex;
 using QuaroNor.Api;
@@ -27,6 +28,14 @@ namespace BackEnd.StandIn
         public Dictionary<string, Device> Devices { get; } = new Dictionary<string, Device>();
         public Dictionary<string, DevicesGroup> Groups { get; } = new Dictionary<string, DevicesGroup>();
         public Dictionary<string, Rule> Rules { get; } = new Dictionary<string, Rule>();
+        public Dictionary<string, URLCategory> UrlCategories { get; } = new Dictionary<string, URLCategory>();
+        public Dictionary<string, ContentFilter> ContentFilters { get; } = new Dictionary<string, ContentFilter>();
+        public Dictionary<string, AppCategory> AppCategories { get; } = new Dictionary<string, AppCategory>();
+        public Dictionary<string, AppFilter> AppFilters { get; } = new Dictionary<string, AppFilter>();
+        public Dictionary<string, Desktop> Desktops { get; } = new Dictionary<string, Desktop>();
+        public Dictionary<string, DesktopItem> DesktopItems { get; } = new Dictionary<string, DesktopItem>();
+        public Dictionary<string, Role> Roles { get; } = new Dictionary<string, Role>();
+        public Dictionary<string, RoleUser> RoleUsers { get; } = new Dictionary<string, RoleUser>();
 
         /// <summary>
         /// Version of each collection (ApiConsts.CollectionID*), raised by every change to it.
@@ -36,6 +45,23 @@ namespace BackEnd.StandIn
         public void Changed(int collectionId)
         {
             Versions[collectionId] = Versions.GetValueOrDefault(collectionId) + 1;
+        }
+
+        /// <summary>
+        /// Stores a new or changed item of a collection and answers a copy of it.
+        /// </summary>
+        public T Put<T>(Dictionary<string, T> items, string id, T item, int collectionId) where T : IDeepCloneable<T>
+        {
+            items[id] = item;
+            Changed(collectionId);
+            return item.Clone();
+        }
+
+        public void Remove<T>(Dictionary<string, T> items, string id, int collectionId)
+        {
+            Find(items, id);
+            items.Remove(id);
+            Changed(collectionId);
         }
 
         /// <summary>
