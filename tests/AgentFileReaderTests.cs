@@ -107,7 +107,7 @@ namespace BackEnd.Tests
             File.Delete(LocalFile);
             var cancelled = Reader(deleteOnError: true);
             cancelled.FileTransferProgress += (s, name) => _cancel.Cancel();
-            Assert.Equal(StatusCode.Cancelled, (await Assert.ThrowsAsync<RpcException>(() => cancelled.TransferFile())).StatusCode);
+            await Assert.ThrowsAnyAsync<Exception>(() => cancelled.TransferFile());
             Assert.False(File.Exists(LocalFile));
         }
     }

@@ -12,6 +12,7 @@ namespace BackEnd.Tests
     /// <summary>
     /// J7 to J15: src/'s generated clients over a Grpc.Core channel to the stand-in back end.
     /// </summary>
+    [Collection("Database")]
     public class BackEndServiceTests : IDisposable
     {
         private readonly StandInServer _server = StandInServer.Start(0, Path.GetTempPath());

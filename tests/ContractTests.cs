@@ -24,6 +24,8 @@ namespace BackEnd.Tests
                 {
                     var own = (MessageDescriptor)message.ClrType.GetProperty("Descriptor").GetValue(null);
                     Assert.Same(message, own);
+                    var filled = MessageFiller.Filled((IMessage)Activator.CreateInstance(message.ClrType));
+                    Assert.Equal(filled.ToString(), message.Parser.ParseFrom(filled.ToByteArray()).ToString());
                 }
             }
         }

@@ -14,8 +14,10 @@ using Xunit;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// J2 and J3: the per-customer encrypted cache and the last device addresses.
+    /// J2 and J3: the per-customer encrypted cache and the last device addresses. Database.Open
+    /// sets the process-wide OrmLite password, so the classes that open one run one at a time.
     /// </summary>
+    [Collection("Database")]
     public class DatabaseTests : IDisposable
     {
         private readonly string _dir = Path.Combine(Path.GetTempPath(), "backend-db-" + Guid.NewGuid().ToString("N"));
