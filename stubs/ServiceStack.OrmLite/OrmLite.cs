@@ -209,7 +209,7 @@ namespace ServiceStack.OrmLite
             {
                 return converter.ToDbValue(value);
             }
-            return value is Enum ? value.ToString() : value;
+            return value;
         }
 
         private static object FromDb(Type type, object dbValue)
@@ -222,10 +222,6 @@ namespace ServiceStack.OrmLite
             if (Converter(type) is IOrmLiteConverter converter)
             {
                 return converter.FromDbValue(type, dbValue);
-            }
-            if (type.IsEnum)
-            {
-                return Enum.Parse(type, (string)dbValue);
             }
             return type.IsInstanceOfType(dbValue) ? dbValue : Convert.ChangeType(dbValue, type);
         }
