@@ -45,9 +45,9 @@ namespace BackEnd.Tests
 
         private string LocalFile => Path.Combine(_localDir, "data.bin");
 
-        private AgentFileReader Reader(string remoteName = "data.bin", bool deleteOnError = false, bool deleteRemote = false, FileOverrideAction answer = FileOverrideAction.Skip)
+        private AgentFileReader Reader(string remoteName = "data.bin", bool deleteOnError = false, bool deleteRemote = false, FileOverrideAction answer = FileOverrideAction.Skip, string localFile = null)
         {
-            var reader = new AgentFileReader(new AgentClient("dev1-1", _channel), LocalFile, remoteName, deleteOnError, deleteRemote, 4096, _cancel.Token);
+            var reader = new AgentFileReader(new AgentClient("dev1-1", _channel), localFile ?? LocalFile, remoteName, deleteOnError, deleteRemote, 4096, _cancel.Token);
             reader.FileTransferStart += (s, name) => _events.Add("start");
             reader.FileTransferProgress += (s, name) => _events.Add("chunk");
             reader.FileTransferEnd += (s, end) => _events.Add("end " + end.Result + " " + end.AgentId);
@@ -67,6 +67,21 @@ namespace BackEnd.Tests
             _events.Clear();
             await Reader().TransferFile();
             Assert.Equal(new[] { "start", "end AlreadyExist dev1-1" }, _events);
+        }
+
+        [Fact]
+        public async Task BareLocalNameLandsInTheWorkingDirectory()
+        {
+            string bareName = "backend-" + Guid.NewGuid().ToString("N") + ".bin";
+            try
+            {
+                await Reader(localFile: bareName).TransferFile();
+                Assert.Equal(_content, File.ReadAllBytes(bareName));
+            }
+            finally
+            {
+                File.Delete(bareName);
+            }
         }
 
         [Fact]

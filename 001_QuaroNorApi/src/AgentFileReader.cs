@@ -82,7 +82,7 @@ namespace QuaroNor.Api
                 {
                     var stream = call.ResponseStream;
                     string localDir = Path.GetDirectoryName(LocalFileName);
-                    if (!Directory.Exists(localDir))
+                    if (!string.IsNullOrEmpty(localDir) && !Directory.Exists(localDir))
                         Directory.CreateDirectory(localDir);
 
                     // Append keeps the verified prefix when resuming; Create truncates a stale or
