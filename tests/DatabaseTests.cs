@@ -60,6 +60,19 @@ namespace BackEnd.Tests
         }
 
         [Fact]
+        public async Task AnotherSchemaVersionEmptiesEveryTable()
+        {
+            var db = Opened();
+            db.SaveMemoryStream(ApiConsts.CollectionIDRules, 3, new MemoryStream(new byte[] { 1, 2, 3 }));
+            await db.SaveLastDeviceIp("dev1", "127.0.0.11");
+            db.SaveMemoryStream(16, 2, null);
+
+            var rebuilt = Opened();
+            Assert.Equal(0, rebuilt.LoadMemoryStream(ApiConsts.CollectionIDRules).Item1);
+            Assert.Equal("", await rebuilt.ReadLastDeviceIp("dev1"));
+        }
+
+        [Fact]
         public async Task RawSqlWritesRowsThatDataTablesReadBack()
         {
             var db = Opened();

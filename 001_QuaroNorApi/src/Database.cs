@@ -122,7 +122,7 @@ namespace QuaroNor.Api
             // dropped and collections is recreated, so all cached data is lost.
             if (dbSchemeVersion != DB_SchemeVersion)
             {
-                DbConnection.DropTables();
+                DbConnection.DropTables(typeof(Collections), typeof(Melrovex.AppHistoryItem), typeof(Melrovex.WebHistoryItem), typeof(LastDeviceIp), typeof(LastDeviceDirectIp));
                 DbConnection.CreateTable<Collections>();
 
                 // Writes the version row so the next Open skips the rebuild.

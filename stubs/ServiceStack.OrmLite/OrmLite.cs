@@ -97,20 +97,14 @@ namespace ServiceStack.OrmLite
             return Convert.ToInt64(Scalar(db, "SELECT COUNT(*) FROM sqlite_master WHERE type = 'table' AND name = @p0 COLLATE NOCASE", typeof(T).Name)) > 0;
         }
 
-        public static void DropTables(this IDbConnection db)
+        /// <summary>
+        /// Drops the tables of the given classes that exist; with no classes it drops nothing.
+        /// </summary>
+        public static void DropTables(this IDbConnection db, params Type[] tableTypes)
         {
-            var tables = new List<string>();
-            using (var cmd = Command(db, "SELECT name FROM sqlite_master WHERE type = 'table' AND name NOT LIKE 'sqlite_%'"))
-            using (var reader = cmd.ExecuteReader())
+            foreach (var type in tableTypes)
             {
-                while (reader.Read())
-                {
-                    tables.Add(reader.GetString(0));
-                }
-            }
-            foreach (var table in tables)
-            {
-                Scalar(db, "DROP TABLE " + Quote(table));
+                Scalar(db, "DROP TABLE IF EXISTS " + Quote(type.Name));
             }
         }
 
