@@ -14,7 +14,7 @@ using Xunit;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// J2 and J3: the per-customer encrypted cache and the last device addresses. Database.Open
+    /// The per-customer encrypted cache and the last device addresses. Database.Open
     /// sets the process-wide OrmLite password, so the classes that open one run one at a time.
     /// </summary>
     [Collection("Database")]
@@ -65,7 +65,7 @@ namespace BackEnd.Tests
             var db = Opened();
             db.SaveMemoryStream(ApiConsts.CollectionIDRules, 3, new MemoryStream(new byte[] { 1, 2, 3 }));
             await db.SaveLastDeviceIp("dev1", "127.0.0.11");
-            db.SaveMemoryStream(16, 2, null);
+            db.SaveMemoryStream(ApiConsts.CollectionIDConsoleDb, 2, null);
 
             var rebuilt = Opened();
             Assert.Equal(0, rebuilt.LoadMemoryStream(ApiConsts.CollectionIDRules).Item1);

@@ -120,7 +120,7 @@ namespace QuaroNor.Api
         {
             return await _agentClient.GetFileInfo(
                 RemoteFileName,
-                getFileHash ? 8u : 0u,
+                getFileHash ? (uint)FileInfoResultFlags.GetHash : 0u,
                 hashEndPos,
                 null,
                 _cancellationToken);

@@ -23,8 +23,8 @@ namespace QuaroNor.Api
                 return 0;
             // Fields are taken as UTC whatever the Kind, and milliseconds are dropped. For
             // example, 1970-01-02 00:00:00 gives 86400.
-            var utilDateTime = new DateTimeOffset(dateTime.Year, dateTime.Month, dateTime.Day, dateTime.Hour, dateTime.Minute, dateTime.Second, TimeSpan.Zero);
-            return (ulong)utilDateTime.ToUnixTimeSeconds();
+            var utcDateTime = new DateTimeOffset(dateTime.Year, dateTime.Month, dateTime.Day, dateTime.Hour, dateTime.Minute, dateTime.Second, TimeSpan.Zero);
+            return (ulong)utcDateTime.ToUnixTimeSeconds();
         }
 
         /// <summary>
@@ -53,12 +53,10 @@ namespace QuaroNor.Api
         /// </summary>
         public static int SessionNoFromAgentId(string id)
         {
-            string outId = id;
             int idx = id.IndexOf("-");
             if (idx > 0)
             {
-                outId = outId.Substring(idx + 1);
-                return Convert.ToInt32(outId);
+                return Convert.ToInt32(id.Substring(idx + 1));
             }
             return 0;
         }

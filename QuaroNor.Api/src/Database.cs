@@ -113,10 +113,9 @@ namespace QuaroNor.Api
             long dbSchemeVersion = 0;
             if (DbConnection.TableExists<Collections>())
             {
-                // Row 16 of collections holds the schema version in its version column, with no
-                // payload.
-                var (version, _) = LoadMemoryStream(16);
-                dbSchemeVersion = version;
+                // The console database's own row of collections holds the schema version in its
+                // version column, with no payload.
+                (dbSchemeVersion, _) = LoadMemoryStream(ApiConsts.CollectionIDConsoleDb);
             }
             // On any mismatch, including a new file that reads as version 0, the tables are
             // dropped and collections is recreated, so all cached data is lost.
@@ -126,7 +125,7 @@ namespace QuaroNor.Api
                 DbConnection.CreateTable<Collections>();
 
                 // Writes the version row so the next Open skips the rebuild.
-                SaveMemoryStream(16, DB_SchemeVersion, null);
+                SaveMemoryStream(ApiConsts.CollectionIDConsoleDb, DB_SchemeVersion, null);
             }
             // These are created only when absent, so their data survives an Open with a matching
             // version.
@@ -259,7 +258,6 @@ namespace QuaroNor.Api
             _customerId = customerId;
             // One file per customer: the customer id plus ".db" in dbDir.
             _dbFileName = SsStringUtils.IncludeTrailBackSlash(dbDir) + customerId + ".db";
-            var assembly = typeof(SQLiteConnection).Assembly;
         }
     }
 }
