@@ -13,7 +13,7 @@ using Xunit;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// J4: AgentFileReader downloads through AgentClient from the stand-in agent.
+    /// AgentFileReader downloads through AgentClient from the stand-in agent.
     /// </summary>
     public class AgentFileReaderTests : IDisposable
     {

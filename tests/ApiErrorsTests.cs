@@ -9,7 +9,7 @@ using Xunit;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// J5: gRPC failures turned into an ApiError and a text for the user.
+    /// gRPC failures turned into an ApiError and a text for the user.
     /// </summary>
     public class ApiErrorsTests
     {

@@ -5,7 +5,7 @@ using Xunit;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// J6: date, unix time and agent id helpers.
+    /// Date, unix time and agent id helpers.
     /// </summary>
     public class ApiUtilsTests
     {

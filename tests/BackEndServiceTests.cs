@@ -10,7 +10,7 @@ using Xunit;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// J7 to J15: src/'s generated clients over a Grpc.Core channel to the stand-in back end.
+    /// The generated clients of src/ over a Grpc.Core channel to the stand-in back end.
     /// </summary>
     [Collection("Database")]
     public class BackEndServiceTests : IDisposable
@@ -48,7 +48,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void J7_UserAndAgentsSignIn()
+        public void UserAndAgentsSignIn()
         {
             var auth = new AuthService.AuthServiceClient(_channel);
             var user = auth.GetUserAuthToken(new GetUserAuthTokenRequest { Login = "ann", Passwd = "secret", AppType = AppType.ConsoleApp });
@@ -69,7 +69,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void J8_CustomerIsChangedAndTheLicenceRefused()
+        public void CustomerIsChangedAndTheLicenceRefused()
         {
             var customers = new CustomerService.CustomerServiceClient(_channel);
             Assert.Equal("pl", customers.UpdateCustomerLanguage(new UpdateCustomerLanguageRequest { Language = "pl" }).Language);
@@ -88,7 +88,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void J9_DevicesAndGroups()
+        public void DevicesAndGroups()
         {
             var devices = new DevicesService.DevicesServiceClient(_channel);
             string first = ApiUtils.DeviceIdFromAgentId(SignInAgent(NewInstallation(), 1, "pc1"));
@@ -112,7 +112,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void J10_InstallationProgress()
+        public void InstallationProgress()
         {
             var installer = new InstallerService.InstallerServiceClient(_channel);
             string installation = NewInstallation();
@@ -126,7 +126,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void J11_Rules()
+        public void Rules()
         {
             var rules = new RulesService.RulesServiceClient(_channel);
             var first = rules.CreateRule(new CreateRuleRequest { RuleType = RuleType.SelectConsoleGroupsOnDevice, Name = "first", Data = "a" });
@@ -141,7 +141,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void J12_Filters()
+        public void Filters()
         {
             var filters = new FilterService.FilterServiceClient(_channel);
             var news = filters.CreateURLCategory(new CreateURLCategoryRequest { Name = "news" });
@@ -166,7 +166,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void J13_RolesAndTheirUsers()
+        public void RolesAndTheirUsers()
         {
             var roles = new RolesService.RolesServiceClient(_channel);
             var descriptions = roles.GetPermissionDescriptions(new GetPermissionDescriptionsRequest()).Items;
@@ -193,7 +193,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void J14_ChangedCollectionsComeWholeAndAreCached()
+        public void ChangedCollectionsComeWholeAndAreCached()
         {
             var updates = new UpdatesService.UpdatesServiceClient(_channel);
             long before = updates.GetVersions(new GetVersionsRequest()).Items.Single(v => v.CollectionId == ApiConsts.CollectionIDDevicesGroup).Version;
@@ -221,7 +221,7 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public async System.Threading.Tasks.Task J15_EventsReachTheirSubscribers()
+        public async System.Threading.Tasks.Task EventsReachTheirSubscribers()
         {
             var pushSub = new PushSubService.PushSubServiceClient(_channel);
             using var timeout = new System.Threading.CancellationTokenSource(TimeSpan.FromSeconds(20));

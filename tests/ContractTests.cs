@@ -8,7 +8,7 @@ using Xunit;
 namespace BackEnd.Tests
 {
     /// <summary>
-    /// J1: the message contract of Melrovex.
+    /// The message contract of Melrovex.
     /// </summary>
     public class ContractTests
     {
